@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("XTRAINER.Tests")]
+[assembly: InternalsVisibleTo("XTRAINER.Example")]
